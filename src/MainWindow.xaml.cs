@@ -144,8 +144,9 @@ namespace CheckAuditGUI {
             }
             // IsNumeric accepts more than whole numbers, and ToInteger below rounds, so "2.6"
             // scans 3 levels. A negative value scans only the root, because CurrentLevel 0 is
-            // never below it.
-            if ((string.IsNullOrWhiteSpace(SubLvlsBox.Text) || (Information.IsNumeric(SubLvlsBox.Text) == false))) {
+            // never below it. A value beyond the integer range is refused here, before ToInteger
+            // would overflow.
+            if ((string.IsNullOrWhiteSpace(SubLvlsBox.Text) || (Information.IsNumeric(SubLvlsBox.Text) == false) || (global::System.Math.Abs(Microsoft.VisualBasic.CompilerServices.Conversions.ToDouble(SubLvlsBox.Text)) > int.MaxValue))) {
                 global::System.Windows.MessageBox.Show("Please enter the number of subdirectory levels you would like to check for audit entries", "Invalid Number Of Sub Levels Specified", global::System.Windows.MessageBoxButton.OK, global::System.Windows.MessageBoxImage.Exclamation);
                 return;
             }
